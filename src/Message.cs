@@ -33,7 +33,7 @@ namespace Pegasus.Common.Contracts.BaseDefinitions
         public Guid CorrelationId { get; set; }
 
         /// <summary>
-        /// Get or set whether success to cmplete the操作
+        /// Get or set whether the operation completed successfully
         /// </summary>
         public bool IsSucceeded { get; set; }
 

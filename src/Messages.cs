@@ -42,7 +42,7 @@ namespace Pegasus.Common.Contracts.BaseDefinitions
         Guid CorrelationId { get; }
 
         /// <summary>
-        /// Get or set whether success to cmplete the操作
+        /// Get or set whether the operation completed successfully
         /// </summary>
         bool IsSucceeded { get; set; }
 
